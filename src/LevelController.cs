@@ -256,6 +256,17 @@ public class LevelController : MonoBehaviour {
 			Application.LoadLevel(1);
 		}
 		
+		// Pause button just below Back. Resume undoes what it does.
+		if (GUI.Button(new Rect(backButtonMargin, 
+			2*backButtonMargin + backButtonHeight, 
+			backButtonWidth,
+			backButtonHeight), "Pause", ButStyle)){
+			pause();
+			isPaused = true;
+			pauseLabel.renderer.enabled = true;
+			pauseMenu.renderer.enabled = true;
+		}
+		
 		// The label in the middle above is a clear background button. Changing to clear so text can be clear.
 		GUI.backgroundColor = Color.clear;
 		GUI.Label(new Rect(Screen.width/2-(int)(.3*Screen.width)/2, 
@@ -298,20 +309,21 @@ public class LevelController : MonoBehaviour {
 			}
 		}
 		
-		// If the level is won, showing the menu and replay buttons so that the user can
+		// If the level is won or lost, showing the menu and replay buttons so that the user can
 		// move on.
-		if (levelWon){
+		if (levelWon || levelLost){
 			int LOwidth = Screen.width/3;
 			int LOheight = Screen.height/18;
 			int LOxCoord = Screen.width/2-LOwidth/2;
 			int LOmargin = Screen.height/3;
 			int LOgap = Screen.height/20;
 			
-			//Show menu particles while won
+			//Show menu particles while the level is over
 			pauseMenu.renderer.enabled = true;
 			//Show words
-			wonLabel.renderer.enabled = true;
-			creditsLabel.renderer.enabled = true;
+			wonLabel.renderer.enabled = levelWon;
+			lostLabel.renderer.enabled = levelLost;
+			creditsLabel.renderer.enabled = levelWon;
 			
 			if (GUI.Button(new Rect(LOxCoord,LOmargin+LOgap + LOheight, LOwidth,LOheight), "Menu", ButStyle)){
 				// Play Sound
@@ -426,9 +438,10 @@ public class LevelController : MonoBehaviour {
 			}
 			else if (r.hasEnemy() && tri.isInvincible())
 			{
-				// Let the triangle kill the enemy
-				r.getEnemy().reallyKill(b);
-				Destroy(r.getEnemy().e);
+				// Let the triangle kill the enemy. reallyKill takes it off the tile, so keep hold of it.
+				Enemy killed = r.getEnemy();
+				killed.reallyKill(b);
+				Destroy(killed.e);
 			}
 		}
 	}
@@ -461,11 +474,16 @@ public class LevelController : MonoBehaviour {
 	
 	
 	//Power Up call backs
+	// An enemy moves once per waitTime milliseconds, so halving its speed doubles its wait.
 	public void halveEnemySpeeds(){
-
+		for (int i = 0; i < enemyArray.Count; i++){
+			enemyArray[i].setWaitTime(enemyArray[i].waitTime * 2);
+		}
 	}
 	public void doubleEnemySpeeds(){
-
+		for (int i = 0; i < enemyArray.Count; i++){
+			enemyArray[i].setWaitTime(enemyArray[i].waitTime / 2);
+		}
 	}
 	
 	
