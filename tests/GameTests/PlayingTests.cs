@@ -56,7 +56,7 @@ public class PlayingTests
     }
 
     [Theory]
-    [InlineData(0, 0, 55, 2, -1, 0, 55)] // top and bottom edges
+    [InlineData(16, 0, 23, 2, -1, 16, 23)] // top and bottom edges
     [InlineData(0, 3, 55, 1, -1, 0, 55)] // left and right edges
     [InlineData(9, 1, 40, 1, 17, 9, 48)] // a hidden tile stops one, the other moves
     [InlineData(8, 1, 24, 3, -1, 8, 24)] // both would land on one tile
@@ -79,5 +79,20 @@ public class PlayingTests
         Assert.Equal(new[] { endA, endB }, t.Select(x => x.getPos()));
         Assert.Same(t[0], Game.Tiles[endA].getTriangle());
         Assert.Same(t[1], Game.Tiles[endB].getTriangle());
+    }
+
+    [Fact]
+    public void ATrainStoppedAtTheEdgeStaysWholeBehindItsHead()
+    {
+        Game.Start(0, "1", "16");
+        Game.ClearBoard();
+        Triangle[] t = Game.Triangles;
+        for (int i = 2; i >= 0; i--)
+        {
+            t[i].direction = 1;
+            Game.Place(t[i], 32 + 8 * i);
+        }
+        Game.Type("Jump");
+        Assert.Equal(new[] { 32, 40, 48 }, t.Select(x => x.getPos()));
     }
 }
