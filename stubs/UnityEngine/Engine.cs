@@ -52,7 +52,6 @@ namespace UnityEngine
             {
                 o.Remove();
             }
-            routines.RemoveAll(r => r.owner.gameObject.destroyed);
             int first = objects.Count;
             SceneName = Scenes[index].name;
             Scenes[index].build();
@@ -165,17 +164,16 @@ namespace UnityEngine
 
         static void Step(Routine r)
         {
-            bool more;
+            bool more = false;
             try
             {
-                more = r.body.MoveNext();
+                more = !r.owner.gameObject.destroyed && r.body.MoveNext();
             }
             catch (Exception e)
             {
                 Console.Error.WriteLine(e);
-                more = false;
             }
-            if (!more || r.owner.gameObject.destroyed)
+            if (!more)
             {
                 routines.Remove(r);
                 return;
