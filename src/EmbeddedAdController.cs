@@ -13,11 +13,16 @@ public class EmbeddedAdController : MonoBehaviour {
     /// <summary>
     /// The first value uses integer division, so a 1920 by 1080 screen gives 1, not 1.78.
     /// </summary>
-    float gameWindowAspectRatio = Screen.width / Screen.height;
-    float gameWindowAspectRatioF = (float)Screen.width / (float)Screen.height; 
+    float gameWindowAspectRatio;
+    float gameWindowAspectRatioF;
 
     // Use this for initialization
     void Awake () {
+
+        // Set here, not in the field initializers: the engine forbids reading Screen while the
+        // component is being constructed.
+        gameWindowAspectRatio = Screen.width / Screen.height;
+        gameWindowAspectRatioF = (float)Screen.width / (float)Screen.height; 
 
         GameObject cam = GameObject.FindGameObjectWithTag("MainCamera");
 

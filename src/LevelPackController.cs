@@ -16,6 +16,9 @@ public class LevelPackController : MonoBehaviour
     public bool paused;
 
     string doneLevels = string.Empty;
+    // Each pack keeps its own opened levels. Pack 1 keeps the first key, so levels already bought
+    // stay open.
+    string openLevelsKey = "OpenLevels";
     // Use this for initialization
     void Start ()
     {
@@ -42,12 +45,14 @@ public class LevelPackController : MonoBehaviour
             title.text = "Levels";
             packNum = 2;
             doneLevels = PlayerPrefs.GetString("LevelListPack2");
+            openLevelsKey = "OpenLevelsPack2";
         }
         else if (h2.levelPackNum == 3)
         {
             title.text = "Levels";
             packNum = 3;
             doneLevels = PlayerPrefs.GetString("LevelListPack3");
+            openLevelsKey = "OpenLevelsPack3";
         }
         // The pop-up stays hidden until a locked level is tapped without enough credits.
         pauseTitle.renderer.enabled = false;
@@ -78,7 +83,7 @@ public class LevelPackController : MonoBehaviour
         Params h = (Params)o.GetComponent("Params");
         LevelPack1 l = new LevelPack1();
 
-        string openLevels = PlayerPrefs.GetString("OpenLevels");
+        string openLevels = PlayerPrefs.GetString(openLevelsKey);
         if (paused)
         {
             GUI.backgroundColor = Color.gray;
@@ -143,7 +148,7 @@ public class LevelPackController : MonoBehaviour
                                 openLevels = openLevels.Insert(0, " " + levelNum + " ");
                                 PlayerPrefs.SetInt("bankMoney", PlayerPrefs.GetInt("bankMoney") - l.getCostToOpen(levelNum));
                             }
-                            PlayerPrefs.SetString("OpenLevels", openLevels);
+                            PlayerPrefs.SetString(openLevelsKey, openLevels);
                             PlayerPrefs.Save();
                             // The chosen level travels to the play scene through the persistent
                             // Params object.

@@ -56,6 +56,8 @@ public class Settings : MonoBehaviour {
                 PlayerPrefs.SetString("LevelListPack2", string.Empty);
                 PlayerPrefs.SetString("LevelListPack3", string.Empty);
                 PlayerPrefs.SetString("OpenLevels", string.Empty);
+                PlayerPrefs.SetString("OpenLevelsPack2", string.Empty);
+                PlayerPrefs.SetString("OpenLevelsPack3", string.Empty);
                 PlayerPrefs.SetInt("bankMoney", 0);
                 PlayerPrefs.Save();
                 // Reloading the settings scene creates a new instance, which clears resetPresed

@@ -24,7 +24,7 @@ static class Game
     /// <summary>Starts with no progress and the given credits; PACK LEVEL starts in that level.</summary>
     public static void Start(int credits, params string[] args)
     {
-        foreach (string key in new[] { "LevelListPack1", "LevelListPack2", "LevelListPack3", "OpenLevels" })
+        foreach (string key in new[] { "LevelListPack1", "LevelListPack2", "LevelListPack3", "OpenLevels", "OpenLevelsPack2", "OpenLevelsPack3" })
         {
             PlayerPrefs.SetString(key, "");
         }

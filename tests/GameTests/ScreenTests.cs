@@ -30,6 +30,7 @@ public class ScreenTests
         PlayerPrefs.SetString("LevelListPack1", " 1 ");
         PlayerPrefs.SetString("LevelListPack3", " 1 ");
         PlayerPrefs.SetString("OpenLevels", " 2 ");
+        PlayerPrefs.SetString("OpenLevelsPack3", " 2 ");
         Game.Type("Settings");
         Game.Type("Reset Progress");
         Assert.True(Game.Shows("Reset Progress?"));
@@ -40,6 +41,7 @@ public class ScreenTests
         Assert.Equal(done, PlayerPrefs.GetString("LevelListPack1"));
         Assert.Equal(done, PlayerPrefs.GetString("LevelListPack3"));
         Assert.Equal(open, PlayerPrefs.GetString("OpenLevels"));
+        Assert.Equal(open, PlayerPrefs.GetString("OpenLevelsPack3"));
         Assert.Equal(credits, PlayerPrefs.GetInt("bankMoney"));
     }
 
@@ -64,15 +66,17 @@ public class ScreenTests
     }
 
     [Fact]
-    public void APackThreeLevelPlaysAndTheLevelSelectShowsThatPacksDoneLevels()
+    public void APackThreeLevelPlaysAndTheLevelSelectShowsThatPacksDoneAndOpenedLevels()
     {
         Game.Start(0, "3", "2");
         PlayerPrefs.SetString("LevelListPack3", " 4 ");
+        PlayerPrefs.SetString("OpenLevels", " 2 ");
         Assert.Contains(Engine.Controls, c => c.text == "Level 2");
         Assert.Equal(2, Game.Enemies.Length);
         Game.Type("Back");
         Assert.Equal(Color.green, Engine.Controls.Single(c => c.text == "4").background);
         Assert.Equal(Color.red, Engine.Controls.Single(c => c.text == "$0").background);
+        Assert.Equal("$100", Game.Buttons[1]);
     }
 
     [Fact]
