@@ -22,13 +22,13 @@ public class EmbeddedAdController : MonoBehaviour {
         // Set here, not in the field initializers: the engine forbids reading Screen while the
         // component is being constructed.
         gameWindowAspectRatio = Screen.width / Screen.height;
-        gameWindowAspectRatioF = (float)Screen.width / (float)Screen.height; 
+        gameWindowAspectRatioF = (float)Screen.width / Screen.height; 
 
         GameObject cam = GameObject.FindGameObjectWithTag("MainCamera");
 
         cam.GetComponent<MainMenuController>().enabled = false;
 
-        GetComponentInChildren<AspectRatioFitter> ().aspectRatio = (float) Screen.width / (float) Screen.height;
+        GetComponentInChildren<AspectRatioFitter> ().aspectRatio = (float) Screen.width / Screen.height;
 
         GameObject gO = GameObject.FindWithTag("PersistentGameObject");
 

@@ -8,9 +8,9 @@ public class HowToPlay : MonoBehaviour {
     void Start()
     {
         // Forces the first camera to a 2:3 aspect ratio whatever the screen shape.
-        Camera.allCameras[0].aspect = .6666666666666666666666666666666666666666667f;
+        Camera.allCameras[0].aspect = 2f / 3f;
         // Scales the font with screen width: 10 at 222 pixels wide, so 480 pixels gives 21.
-        fontSize = (int)((double)10 * Screen.width / 222);
+        fontSize = (int)(10 * Screen.width / 222.0);
     }
 
     // Update is called once per frame

@@ -93,7 +93,7 @@ public class InvinciblePowerup : Powerup
                 inProgress = true;
                 invincibleTriangle = b.getTile(currentPos).getTriangle();
                 setUpGraphicsInvincible();
-                ((Triangle)(b.getTile(currentPos).getCharacter())).makeInvincible(b);
+                invincibleTriangle.makeInvincible(b);
                 b.getTile(currentPos).removePowerUp();
                 lc.halveEnemySpeeds();
                 timerInUse = true;

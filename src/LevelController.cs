@@ -351,16 +351,14 @@ public class LevelController : MonoBehaviour {
 		{
 			// Every enemy is cast to ChaseEnemy, so an enemy of any other type in this list would
 			// throw an exception here.
-			ChaseEnemy a = (ChaseEnemy) enemyArray[i];
-			a.pause();	
+			((ChaseEnemy) enemyArray[i]).pause();
 		}
 
 		for (int i = 0; i < powerUpArray.Count; i++)
 		{
 			// Only invincible power-ups are paused; other power-ups are skipped.
 			if (powerUpArray[i].isAnInvincible()){
-				InvinciblePowerup a = (InvinciblePowerup) powerUpArray[i];
-				a.pause();
+				((InvinciblePowerup) powerUpArray[i]).pause();
 			}
 		}
 
@@ -372,15 +370,13 @@ public class LevelController : MonoBehaviour {
 	{
 		for (int i = 0; i < enemyArray.Count; i++)
 		{
-			ChaseEnemy a = (ChaseEnemy) enemyArray[i];
-			a.resume();	
+			((ChaseEnemy) enemyArray[i]).resume();
 		}
 	
 		for (int i = 0; i < powerUpArray.Count; i++)
 		{
 			if (powerUpArray[i].isAnInvincible()){
-				InvinciblePowerup a = (InvinciblePowerup) powerUpArray[i];
-				a.resume();
+				((InvinciblePowerup) powerUpArray[i]).resume();
 			}
 		}
 
@@ -429,7 +425,7 @@ public class LevelController : MonoBehaviour {
 	// Check if player has hit an enemy with a triangle. Only used in main jump loop.
 	public void handleTrianglesJumpingOnEnemies(){
 		for (int i = 0; i < triangleArray.Count; i++){
-			Triangle tri = (Triangle) triangleArray[i];
+			Triangle tri = triangleArray[i];
 			Tile r = b.getTile(tri.getPos());
 			//If triangle is normal, then die. Else enemy dies.
 			if (r.hasEnemy() && !tri.isInvincible()){
@@ -449,7 +445,7 @@ public class LevelController : MonoBehaviour {
 	// Loss condition if a triangle died from enemy hoizontal and vertical
 	public bool checkIfLost(){	
 		for (int i = 0; i < triangleArray.Count; i++){
-			Triangle tri = (Triangle) triangleArray[i];
+			Triangle tri = triangleArray[i];
 			if (tri.isDead()){
 				isLevelOver = true;
 				return true;
@@ -491,9 +487,7 @@ public class LevelController : MonoBehaviour {
 		
 		levelInProgress = false;
 		levelWon = won;
-		// For a bool, true ^ won is the same as !won, so exactly one of levelWon and levelLost
-		// ends up true.
-		levelLost = true ^ won;
+		levelLost = !won;
 		
 		if (won){
 			// Get the params to store information about the level. In particular, when the level is won we store
@@ -542,11 +536,9 @@ public class LevelController : MonoBehaviour {
 		List<int> newPositions = new List<int>();
 			
 		for (int i = 0; i < triangleArray.Count; i++){
-			Triangle tri = (Triangle) triangleArray[i];
 			// Each triangle's target is worked out from its own direction and the board size,
 			// before any blocking is applied.
-			int within = tri.whereWillIBe(b.getHeight(), b.getWidth());
-			newPositions.Add(within);
+			newPositions.Add(triangleArray[i].whereWillIBe(b.getHeight(), b.getWidth()));
 		}
 		
 		return newPositions;
@@ -604,8 +596,7 @@ public class LevelController : MonoBehaviour {
 		
 		
 		for (int i = 0; i < newPositions.Count; i++){
-			int newGamePos = newPositions[i];
-			int newArrayPos = newGamePos;
+			int newArrayPos = newPositions[i];
 			canMove.Add(true);
 			
 			// A target outside 0 to width*height-1 would make getTile fail, so it is caught before
@@ -699,10 +690,7 @@ public class LevelController : MonoBehaviour {
 		
 		// Combine three Jump conditions.
 		for (int i = 0; i < triangleArray.Count; i++){
-			bool t1 = canMoveOffEdge[i];
-			bool t2 = canMoveInValidSquare[i];
-			bool t3 = canJumpIntoEachOther[i];
-			canMove.Add(t1 && t2 && t3);
+			canMove.Add(canMoveOffEdge[i] && canMoveInValidSquare[i] && canJumpIntoEachOther[i]);
 		}
 		return canMove;
 		
@@ -736,8 +724,7 @@ public class LevelController : MonoBehaviour {
 			bool isEmpty = true;
 			for (int i = 0; i < canNotMove.Count; i++){
 				if (!jumpBooleans[i]){
-					bool isDone = triangleArray[canNotMove[i]].jump(b);
-					jumpBooleans[i] = isDone;
+					jumpBooleans[i] = triangleArray[canNotMove[i]].jump(b);
 					isEmpty = false;
 				}
 			}
@@ -759,7 +746,7 @@ public class LevelController : MonoBehaviour {
 	private void turnTrianglesLeft(){
 		for (int i = 0; i < triangleArray.Count; i++)
 		{
-			((Triangle) triangleArray[i]).turnLeft(b);
+			triangleArray[i].turnLeft(b);
 		}
 	}
 
@@ -781,7 +768,7 @@ public class LevelController : MonoBehaviour {
 	bool checkIfWon(){
 		for (int i = 0; i < triangleArray.Count; i++){
 			// The level is won only when every triangle is on a goal tile, which is tile type 2.
-			Tile t = b.getTile(((Triangle) triangleArray[i]).getPos());
+			Tile t = b.getTile(triangleArray[i].getPos());
 			if (t.getType() != 2){
 				return false;
 			}
