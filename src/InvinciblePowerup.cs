@@ -24,21 +24,21 @@ public class InvinciblePowerup : Powerup
     {
     }
 
-    private void setUpGraphiics()
+    private void setUpGraphics()
     {
     }
 
     private void InvinciblePowerUp(int startPos, Board b)
     {
         isInvincible = true;
-        setUpGraphiics();
+        setUpGraphics();
         currentPos = startPos;
     }
 
     public void InvinciblePowerUp(int startPos)
     {
         isInvincible = true;
-        setUpGraphiics();
+        setUpGraphics();
         currentPos = startPos;
 
         graphics = (GameObject)Instantiate(Resources.Load("invincible"));

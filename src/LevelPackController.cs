@@ -29,10 +29,10 @@ public class LevelPackController : MonoBehaviour
         // px gives 20.
         fontSize = (int)(10 * Screen.width / 222.0);
 
-        GameObject h = GameObject.Find("PersistentObject");
-        Params h2 = (Params) h.GetComponent("Params");
+        GameObject g = GameObject.Find("PersistentObject");
+        Params p = (Params) g.GetComponent("Params");
 
-        if (h2.levelPackNum == 1)
+        if (p.levelPackNum == 1)
         {
             title.text = "Levels";
             packNum = 1;
@@ -40,14 +40,14 @@ public class LevelPackController : MonoBehaviour
             // match whole numbers only.
             doneLevels = PlayerPrefs.GetString("LevelListPack1");
         }
-        else if (h2.levelPackNum == 2)
+        else if (p.levelPackNum == 2)
         {
             title.text = "Levels";
             packNum = 2;
             doneLevels = PlayerPrefs.GetString("LevelListPack2");
             openLevelsKey = "OpenLevelsPack2";
         }
-        else if (h2.levelPackNum == 3)
+        else if (p.levelPackNum == 3)
         {
             title.text = "Levels";
             packNum = 3;
@@ -79,8 +79,8 @@ public class LevelPackController : MonoBehaviour
         int vertButtonPad = (int)(0.03 * Screen.height);
 
         int levelNum = 1;
-        GameObject o = GameObject.Find("PersistentObject");
-        Params h = (Params)o.GetComponent("Params");
+        GameObject g = GameObject.Find("PersistentObject");
+        Params p = (Params)g.GetComponent("Params");
         LevelPack1 l = new LevelPack1();
 
         string openLevels = PlayerPrefs.GetString(openLevelsKey);
@@ -90,7 +90,7 @@ public class LevelPackController : MonoBehaviour
             style.alignment = TextAnchor.MiddleCenter;
             if (GUI.Button(new Rect((Screen.width / 2) - ((Screen.width / 3) / 2), (int)(0.6 * Screen.height), (Screen.width / 3), Screen.height / 10), "Got It!", style))
             {
-                h.playClick1();
+                p.playClick1();
                 paused = false;
                 pauseTitle.renderer.enabled = false;
                 pauseQuestion.renderer.enabled = false;
@@ -108,9 +108,9 @@ public class LevelPackController : MonoBehaviour
             {
                 for (int col = 0; col <= 3; col++)
                 {
-                    bool canLocked2 = true;
+                    bool canOpen = true;
                     style.alignment = TextAnchor.MiddleCenter;
-                    string temp = levelNum.ToString();
+                    string buttonText = levelNum.ToString();
                     // Wrapping the number in spaces stops level 1 from matching inside " 12 " or "
                     // 21 ".
                     if (doneLevels.Contains(" " + levelNum + " "))
@@ -128,16 +128,16 @@ public class LevelPackController : MonoBehaviour
                         // of 5 with 5 credits can be bought.
                         if (l.getCostToOpen(levelNum) > money)
                         {
-                            canLocked2 = false;
+                            canOpen = false;
                         }
-                        temp = "$" + l.getCostToOpen(levelNum).ToString();
+                        buttonText = "$" + l.getCostToOpen(levelNum).ToString();
                         style.alignment = TextAnchor.MiddleLeft;
                     }
 
-                    if (GUI.Button(new Rect(buttonLeft + buttonWidth*col + horzButtonPad*col, buttonTop + buttonHeight*rows + vertButtonPad*rows, buttonWidth, buttonHeight), temp, style))
+                    if (GUI.Button(new Rect(buttonLeft + buttonWidth*col + horzButtonPad*col, buttonTop + buttonHeight*rows + vertButtonPad*rows, buttonWidth, buttonHeight), buttonText, style))
                     {
-                        h.playClick2();
-                        if (canLocked2)
+                        p.playClick2();
+                        if (canOpen)
                         {
                             // Only a level not yet opened is charged, so replaying an open level
                             // costs nothing.
@@ -152,7 +152,7 @@ public class LevelPackController : MonoBehaviour
                             PlayerPrefs.Save();
                             // The chosen level travels to the play scene through the persistent
                             // Params object.
-                            h.levelNum = levelNum;
+                            p.levelNum = levelNum;
                             Application.LoadLevel(2);
                         }
                         else
@@ -181,7 +181,7 @@ public class LevelPackController : MonoBehaviour
         if (GUI.Button(new Rect(backButtonTop, Screen.height - backButtonHeight - backButtonTop, backButtonWidth, backButtonHeight), "Back", style))
         {
             //sends to the main menu
-            h.playClick1();
+            p.playClick1();
             Application.LoadLevel(0);
         }
         // The clear background leaves only the green text of the credit label visible.

@@ -21,9 +21,9 @@ public class Lock : Powerup
     public void open(Board b)
     {
         //plays lock open sound
-        GameObject h = GameObject.Find("PersistentObject");
-        Params h2 = (Params)h.GetComponent("Params");
-        h2.playLock();
+        GameObject g = GameObject.Find("PersistentObject");
+        Params p = (Params)g.GetComponent("Params");
+        p.playLock();
 
         //This will open the lock and let the triangle proceed to the goal if there is a string
         //of triangle proceeding to this locked tile

@@ -22,8 +22,8 @@ public class MainMenuController : MonoBehaviour
         // The height is taken from the width so buttons keep their shape under the fixed aspect.
         int buttonHeight = (int)(0.25 * Screen.width);
         int buttonPad = (int)(0.1 * Screen.width);
-        GameObject o = GameObject.Find("PersistentObject");
-        Params h = (Params)o.GetComponent("Params");
+        GameObject g = GameObject.Find("PersistentObject");
+        Params p = (Params)g.GetComponent("Params");
         GUIStyle style = new GUIStyle(GUI.skin.button);
         var BOOMBOXFont = (Font)Resources.Load("Fonts/BOOMBOX", typeof(Font));
         style.font = BOOMBOXFont;
@@ -34,15 +34,15 @@ public class MainMenuController : MonoBehaviour
         {
             // Level pack 1 is the only pack this menu selects. LevelPackController reads this
             // value on its Start.
-            h.levelPackNum = 1;
-            h.playClick2();
+            p.levelPackNum = 1;
+            p.playClick2();
             Application.LoadLevel(1);
             //load play level scene
         }
 
         if (GUI.Button(new Rect(buttonLeft, buttonTop + buttonHeight + buttonPad, buttonWidth, buttonHeight/2), "How To Play", style))
         {
-            h.playClick2();
+            p.playClick2();
             Application.LoadLevel("HowToPlay");
         }
 
@@ -50,13 +50,13 @@ public class MainMenuController : MonoBehaviour
         // buttons are half height.
         if (GUI.Button(new Rect(buttonLeft, buttonTop + (1.5f * buttonHeight) + (1.5f * buttonPad), buttonWidth, buttonHeight / 2), "Settings", style))
         {
-            h.playClick2();
+            p.playClick2();
             Application.LoadLevel(3);
         }
 
         if (GUI.Button(new Rect(buttonLeft, buttonTop + (2) * buttonHeight + (2) * buttonPad, buttonWidth, buttonHeight / 2), "Help", style))
         {
-            h.playClick2();
+            p.playClick2();
             Application.OpenURL ("mailto:help@support.example");
         }
     }

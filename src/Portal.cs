@@ -73,8 +73,8 @@ public class Portal : Powerup
             c.setInPortal(true);
             //plays portal sound
             GameObject g = GameObject.Find("PersistentObject");
-            Params h = (Params)g.GetComponent("Params");
-            h.playPortal();
+            Params p = (Params)g.GetComponent("Params");
+            p.playPortal();
             Transport(b, l);
         }
     }

@@ -30,8 +30,8 @@ public class Settings : MonoBehaviour {
 
     void OnGUI()
     {
-        GameObject o = GameObject.Find("PersistentObject");
-        Params h = (Params)o.GetComponent("Params");
+        GameObject g = GameObject.Find("PersistentObject");
+        Params p = (Params)g.GetComponent("Params");
 
         GUIStyle style = new GUIStyle(GUI.skin.button);
         var BOOMBOXFont = (Font)Resources.Load("Fonts/BOOMBOX", typeof(Font));
@@ -49,7 +49,7 @@ public class Settings : MonoBehaviour {
             slider.SetActive(false);
             if (GUI.Button(new Rect((Screen.width / 2) - ((Screen.width / 3) / 2), (int)(0.45 * Screen.height), (Screen.width / 3), Screen.height / 10), "Yes", style))
             {
-                h.playClick2();
+                p.playClick2();
                 // Clearing every pack list, the open levels and the credits returns the game to a
                 // fresh start.
                 PlayerPrefs.SetString("LevelListPack1", string.Empty);
@@ -66,7 +66,7 @@ public class Settings : MonoBehaviour {
             }
             if (GUI.Button(new Rect((Screen.width / 2) - ((Screen.width / 3) / 2), (int)(0.6 * Screen.height), (Screen.width / 3), Screen.height / 10), "No", style))
             {
-                h.playClick1();
+                p.playClick1();
                 // "No" also reloads the scene, which is the only way the flag gets cleared.
                 Application.LoadLevel(3);
             }
@@ -82,16 +82,16 @@ public class Settings : MonoBehaviour {
             GUI.backgroundColor = original;
 
             GUI.backgroundColor = Color.red;
-            GUIStyle testStyle = new GUIStyle(GUI.skin.button);
-            testStyle.normal.textColor = Color.red;
-            GUI.skin.horizontalSliderThumb = testStyle;
+            GUIStyle sliderThumbStyle = new GUIStyle(GUI.skin.button);
+            sliderThumbStyle.normal.textColor = Color.red;
+            GUI.skin.horizontalSliderThumb = sliderThumbStyle;
             GUI.skin.horizontalScrollbarThumb.normal.textColor = Color.red;
             GUI.backgroundColor = Color.yellow;
-            testStyle.normal.textColor = Color.red;
+            sliderThumbStyle.normal.textColor = Color.red;
             GUI.backgroundColor = original;
             if (GUI.Button(new Rect(Screen.width / 2 - ((int)(0.7 * Screen.width) / 2), (int)(0.6 * Screen.height), (int)(0.7 * Screen.width), Screen.height / 10), "Reset Progress", style))
             {
-                h.playClick2();
+                p.playClick2();
                 resetPresed = true;
             }
         }
@@ -109,8 +109,8 @@ public class Settings : MonoBehaviour {
             // volume on its next start.
             PlayerPrefs.SetFloat("volume", slider.GetComponent<Slider>().value);
             PlayerPrefs.Save();
-            h.setVolume(slider.GetComponent<Slider>().value);
-            h.playClick1();
+            p.setVolume(slider.GetComponent<Slider>().value);
+            p.playClick1();
             Application.LoadLevel(0);
         }
     }
