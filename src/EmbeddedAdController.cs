@@ -5,7 +5,7 @@ using UnityEngine.UI;
 public class EmbeddedAdController : MonoBehaviour {
 
     public Texture[] adTextures;
-    public string[] adURLs; //2018 - Urls which the Ad texture links to.
+    public string[] adURLs; //Urls which the Ad texture links to.
     public int adDuration;
 
     Params p;
@@ -43,7 +43,7 @@ public class EmbeddedAdController : MonoBehaviour {
         StartCoroutine (AdTimer ());
     }
 
-    //New 2018 - Method to load particular Ad URL defined by user in Inspector
+    //Method to load particular Ad URL defined by user in Inspector
     public void OpenAdWebsite() {
         // Steps back one, because adToShow was already advanced in Awake. With 3 ads and adToShow
         // 0, the shown ad was 2.

@@ -141,7 +141,7 @@ public class LevelController : MonoBehaviour {
 		this.lev = currentLevel;
 		
 		// The codes must match the direction values that getTrianglesJumpingOffEdge compares
-		// against getDirection(); that method tests the left edge with a literal 0, which equals
+		// against getDirection(); that method tests the top edge with a literal 0, which equals
 		// JUMP here, so renumbering these changes edge detection.
 		JUMP = 0;
 		RIGHT = 1;
@@ -558,7 +558,7 @@ public class LevelController : MonoBehaviour {
 			int origPos = triangleArray[i].getPos();
 			int direction = triangleArray[i].getDirection();
 			
-			// If the tile is against the left and will jump off board, prevent jump and create new Position
+			// If the tile is against the top and will jump off board, prevent jump and create new Position
 			// as original position.
 			if (origPos % height == 0 && direction == 0){
 				canMove[i] = false;
@@ -569,7 +569,7 @@ public class LevelController : MonoBehaviour {
 				canMove[i] = false;
 				newPositions[i] = origPos;
 			}
-			// Check if against top edge
+			// Check if against left edge
 			else if (origPos >= 0 && origPos < height && direction == LEFT){
 				canMove[i] = false;
 				newPositions[i] = origPos;
